@@ -1,5 +1,4 @@
 using TBLibrary;
-using System.Data.OleDb;
 
 namespace TransferLibrary
 {
